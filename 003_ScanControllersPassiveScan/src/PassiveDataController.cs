@@ -35,6 +35,48 @@ namespace ScanControllers.PassiveScan
         }
 
         /// <summary>
+        /// Start passive listening
+        /// </summary>
+        public RPXStatus StartPassiveListening(RCPStartPassiveListening command)
+        {
+            if (_running)
+            {
+                Logger.Error("Got Start Passive request while it was already running");
+                return new RPXStatus { Code = RPXStatus.Types.Code.BadRequest, Descriptive = "Passive scanning is already running" };
+            }
+
+            var status = new RPXStatus { Code = RPXStatus.Types.Code.Ok, Descriptive = "OK for RCPStartPassiveListening" };
+
+            try
+            {
+                startPassiveListening(
+                    command.Interfaces.Select(scanInterface => new InterfaceScanInfo(scanInterface)).ToList(),
+                    command.Scanners.ToList(),
+                    command.PassiveSNMPProps?.ObjectIdsMap,
+                    command.PassiveSSDPProps,
+                    command.PasssiveNeighborsProps,
+                    command.EnsureSingleGatewayIpMac,
+                    command.CollectMissingMac,
+                    command.Scanners.Contains(PacketsMap[PassivePacketType.Icmp]));
+
+                _running = true;
+            }
+            catch (ProtocolViolationException e)
+            {
+                status.Code = RPXStatus.Types.Code.BadRequest;
+                status.Descriptive = e.Message;
+            }
+            catch (Exception e)
+            {
+                Logger.Error(e, "Failed to start passive listening");
+                status.Code = RPXStatus.Types.Code.InternalError;
+                status.Descriptive = e.Message;
+            }
+
+            return status;
+        }
+
+        /// <summary>
         /// Start passive listening for traffic.
         /// </summary>
         /// <param name="interfaces">Network interfaces on which to listen</param>

@@ -227,6 +227,10 @@ public partial class LinuxRoutingTable : IRoutingTable
         }
 
         var h = rtnlTalk(ref rtnlCtx, &req.n);
+        if (h == null)
+        {
+            return null;
+        }
 
         var r = (NetLink.rtmsg*)NetLink.NLMSG_DATA((byte*)h);
         NetLink.rtattr** tb = stackalloc NetLink.rtattr*[RTA_MAX + 1];

@@ -100,9 +100,9 @@ namespace Network.Linux
             public unsafe byte* msg_name;
             public uint msg_namelen;
             public unsafe iovec* msg_iov;
-            public uint msg_iovlen;
+            public nuint msg_iovlen;
             public unsafe byte* msg_control;
-            public uint msg_controllen;
+            public nuint msg_controllen;
             public uint msg_flags;
         }
 

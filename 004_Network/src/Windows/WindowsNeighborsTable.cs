@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using NLog;
 using RangerUtils;
@@ -24,6 +25,51 @@ namespace Network.Windows
         public Task<MacAddress> TryGetPhyAddressAsync(IPAddress address)
         {
             return Task.Run(() => tryGetPhyAddressImpl(address));
+        }
+
+        /// <summary>
+        /// The IPv4 rows of GetIpNetTable2 that hold a MAC, each with the local address of the
+        /// interface (by its LUID) it was seen on.
+        /// </summary>
+        public ICollection<NeighborEntry> GetNeighborsTable(NeighborsTableInfoLevel level)
+        {
+            var interfacesAddresses = getInterfacesAddresses(NetworkInterface.GetAllNetworkInterfaces());
+            Win32Error err = IpHlpApi.GetIpNetTable2(Ws2_32.ADDRESS_FAMILY.AF_INET, out IpHlpApi.MIB_IPNET_TABLE2 table);
+            if (err != Win32Error.NO_ERROR)
+            {
+                Logger.Error($"Failed to read the neighbors table, the errorCode is {err}");
+                return new List<NeighborEntry>();
+            }
+
+            using (table)
+            {
+                return table.Table
+                            .Where(row => row.PhysicalAddressLength == 6)
+                            .Select(row => new
+                            {
+                                ipAddress = new IPAddress(row.Address.Ipv4.sin_addr.S_addr),
+                                phyAddress = new MacAddress(row.PhysicalAddress.Take(6).ToArray()),
+                                interfaceAddress = interfacesAddresses.TryGetValue(row.InterfaceLuid, out var addresses)
+                                                       ? addresses.FirstOrDefault(addr => addr.IsV4())
+                                                       : null
+                            })
+                            .Where(x => x.interfaceAddress != null && NeighborTableUtils.IsNetworkDevice(x.ipAddress))
+                            .Select(x => new NeighborEntry(x.interfaceAddress!, x.ipAddress, x.phyAddress,
+                                                           level == NeighborsTableInfoLevel.AddressesAndHostNames ? tryGetHostName(x.ipAddress) : null))
+                            .ToList();
+            }
+        }
+
+        private static string? tryGetHostName(IPAddress address)
+        {
+            try
+            {
+                return Dns.GetHostEntry(address).HostName;
+            }
+            catch (SocketException)
+            {
+                return null;
+            }
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ internal sealed class PcapListener : IDisposable
     private readonly PcapNativeMethods.pcap_handler _pcapHandlePacketsDelegate;
     private int _disposed;
 
-    public PcapListener(string adapterName, IPAddress uIpInfo, ProtocolType protocolType, Action<Stream, IPAddress> handlePacket, CancellationToken token)
+    public unsafe PcapListener(string adapterName, IPAddress uIpInfo, ProtocolType protocolType, Action<Stream, IPAddress> handlePacket, CancellationToken token)
     {
         var errbuf = new StringBuilder(256);
         // Snapshot length is far above any frame size, so packets reach the handler untruncated;

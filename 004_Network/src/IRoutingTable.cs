@@ -1,0 +1,9 @@
+using System.Net;
+
+namespace Network
+{
+    public interface IRoutingTable
+    {
+        IPAddress? TryGetNetworkInterfaceAddress(IPAddress remoteAddress);
+    }
+}

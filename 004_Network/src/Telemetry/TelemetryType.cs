@@ -1,0 +1,8 @@
+namespace Network.Telemetry
+{
+    public enum TelemetryType
+    {
+        Tcp,
+        Udp
+    }
+}
