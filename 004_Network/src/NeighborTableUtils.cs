@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Net.Sockets;
 using RangerUtils;
 
 namespace Network
@@ -17,6 +18,21 @@ namespace Network
                    !address.Equals(IPAddress.Broadcast) &&
                    !address.Equals(IPAddress.Any) &&
                    !address.Equals(IPAddress.IPv6Any);
+        }
+
+        /// <summary>
+        /// The neighbour's host name by reverse DNS, or null.
+        /// </summary>
+        public static string? TryGetHostName(IPAddress address)
+        {
+            try
+            {
+                return Dns.GetHostEntry(address).HostName;
+            }
+            catch (SocketException)
+            {
+                return null;
+            }
         }
     }
 

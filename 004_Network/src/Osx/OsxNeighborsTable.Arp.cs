@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using RangerUtils;
 using static Network.Route;
@@ -53,7 +52,7 @@ namespace Network.Osx
 
                     var phyAddress = new MacAddress(new ReadOnlySpan<byte>(sdl->sdl_data + sdl->sdl_nlen, EthernetAddressLength).ToArray());
                     neighbors.Add(new NeighborEntry(interfaceAddress, ipAddress, phyAddress,
-                                                    level == NeighborsTableInfoLevel.AddressesAndHostNames ? tryGetHostName(ipAddress) : null));
+                                                    level == NeighborsTableInfoLevel.AddressesAndHostNames ? NeighborTableUtils.TryGetHostName(ipAddress) : null));
                 }
 
                 return neighbors;
@@ -70,18 +69,6 @@ namespace Network.Osx
                              .SelectMany(netif => netif.GetIPProperties().UnicastAddresses)
                              .Select(unicastAddress => unicastAddress.Address)
                              .FirstOrDefault(address => address.IsV4());
-        }
-
-        private static string? tryGetHostName(IPAddress address)
-        {
-            try
-            {
-                return Dns.GetHostEntry(address).HostName;
-            }
-            catch (SocketException)
-            {
-                return null;
-            }
         }
     }
 }

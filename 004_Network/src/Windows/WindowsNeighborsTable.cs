@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using NLog;
 using RangerUtils;
@@ -55,20 +54,8 @@ namespace Network.Windows
                             })
                             .Where(x => x.interfaceAddress != null && NeighborTableUtils.IsNetworkDevice(x.ipAddress))
                             .Select(x => new NeighborEntry(x.interfaceAddress!, x.ipAddress, x.phyAddress,
-                                                           level == NeighborsTableInfoLevel.AddressesAndHostNames ? tryGetHostName(x.ipAddress) : null))
+                                                           level == NeighborsTableInfoLevel.AddressesAndHostNames ? NeighborTableUtils.TryGetHostName(x.ipAddress) : null))
                             .ToList();
-            }
-        }
-
-        private static string? tryGetHostName(IPAddress address)
-        {
-            try
-            {
-                return Dns.GetHostEntry(address).HostName;
-            }
-            catch (SocketException)
-            {
-                return null;
             }
         }
 
