@@ -53,6 +53,20 @@ namespace Tests.Network
         }
 
         [Fact]
+        public async Task ClientsGiveTheirPortBackWhenCancelledWhileBinding()
+        {
+            var port = NetworkTestUtils.FreeTcpPort();
+            var allocator = new SpecificPortAllocator();
+            allocator.SetSpecificPorts(new[] { port });
+            var cancelled = new CancellationToken(true);
+
+            // Each constructor takes the only port; a port not given back leaves the next one waiting.
+            await Assert.ThrowsAsync<OperationCanceledException>(() => Task.Run(() => new TcpClientWithCount(TelemetryType.Tcp, allocator, cancelled)).WaitAsync(TimeSpan.FromSeconds(5)));
+            await Assert.ThrowsAsync<OperationCanceledException>(() => Task.Run(() => new UdpClientWithCount(TelemetryType.Udp, allocator, cancelled)).WaitAsync(TimeSpan.FromSeconds(5)));
+            Assert.Equal(port, await Task.Run(allocator.AllocatePort).WaitAsync(TimeSpan.FromSeconds(5)));
+        }
+
+        [Fact]
         public async Task UdpClientCountsWhatItSendsAndReceives()
         {
             TelemetryData.Instance.FinalizeAsJson();
@@ -85,19 +99,35 @@ namespace Tests.Network
 
             var folder = Directory.CreateTempSubdirectory().FullName;
             var single = Path.Combine(folder, "single.json");
+            string written;
             using (var handler = new TelemetryHandler(TelemetryData.Instance, folder, single))
             {
                 handler.WriteTelemetry();
-                var written = File.ReadAllText(Path.Combine(folder, "telemetry_0.json.rtelem"));
+                written = File.ReadAllText(Path.Combine(folder, "telemetry_0.json.rtelem"));
                 Assert.Equal(written + "\n", File.ReadAllText(single));
                 var telemetry = JsonDocument.Parse(written).RootElement;
                 assertBandwidth(telemetry, "Tcp", 7, 0);
                 assertBandwidth(telemetry, "Udp", 4, 0);
             }
 
-            // Dispose wrote the next file, with the counters restarted.
-            var next = JsonDocument.Parse(File.ReadAllText(Path.Combine(folder, "telemetry_1.json.rtelem"))).RootElement;
-            Assert.Empty(next.GetProperty("bandwidth_data").EnumerateObject());
+            // Dispose wrote the next file, with the counters restarted, and added its line to the single file.
+            var nextText = File.ReadAllText(Path.Combine(folder, "telemetry_1.json.rtelem"));
+            Assert.Empty(JsonDocument.Parse(nextText).RootElement.GetProperty("bandwidth_data").EnumerateObject());
+            Assert.Equal(written + "\n" + nextText + "\n", File.ReadAllText(single));
+        }
+
+        [Fact]
+        public void TelemetryHandlerGoesOnAfterAFailedWrite()
+        {
+            var folder = Directory.CreateTempSubdirectory().FullName;
+            // A folder where the first file would go makes writing it fail.
+            Directory.CreateDirectory(Path.Combine(folder, "telemetry_0.json"));
+            using (var handler = new TelemetryHandler(TelemetryData.Instance, folder, ""))
+            {
+                handler.WriteTelemetry();
+            }
+
+            Assert.True(File.Exists(Path.Combine(folder, "telemetry_1.json.rtelem")));
         }
 
         [Theory]

@@ -62,6 +62,12 @@ namespace Tests.Network
             await assertReceivesInjectedFrameAsync(connection, "pcap");
         }
 
+        [Fact]
+        public void PcapListenerFailsWhenTheAdapterCannotBeOpened()
+        {
+            Assert.Throws<IOException>(() => new PcapListener("no-such-adapter", NetworkTestUtils.Scan0Address, ProtocolType.Udp, (_, _) => { }, CancellationToken.None));
+        }
+
         private static async Task assertReceivesInjectedFrameAsync(IRawConnection connection, string marker)
         {
             var payload = Encoding.ASCII.GetBytes("injected-" + marker);

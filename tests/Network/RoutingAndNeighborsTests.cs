@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
 using System.Net;
+using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using Network;
+using Network.Linux;
 using Xunit;
 
 namespace Tests.Network
@@ -14,6 +16,8 @@ namespace Tests.Network
         {
             Assert.Equal(NetworkTestUtils.Scan0Address,
                          RoutingTable.Create().TryGetNetworkInterfaceAddress(IPAddress.Parse("127.30.0.5")));
+            // recvmsg fills a whole 64-bit struct msghdr (56 bytes), msg_flags last.
+            Assert.Equal(56, Marshal.SizeOf<NetLink.msghdr>());
         }
 
         [Theory]

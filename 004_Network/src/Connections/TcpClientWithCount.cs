@@ -26,6 +26,7 @@ namespace Network.Connections
                 {
                     if (token.IsCancellationRequested)
                     {
+                        _portAllocator.ReleasePort(_allocatedPort);
                         throw new OperationCanceledException();
                     }
                     try
@@ -37,6 +38,11 @@ namespace Network.Connections
                     {
                         _allocatedPort = _portAllocator.ReplaceUsedPort(_allocatedPort);
                         continue;
+                    }
+                    catch (SocketException)
+                    {
+                        _portAllocator.ReleasePort(_allocatedPort);
+                        throw;
                     }
 
                     break;
@@ -84,7 +90,7 @@ namespace Network.Connections
                 break;
             }
 
-            _conn = new ConnectionCountGuard(TelemetryType.Tcp);
+            _conn = new ConnectionCountGuard(_type);
         }
 
         public Stream GetStream()

@@ -15,7 +15,7 @@ namespace Network.Connections
         {
             _client = new UdpClientWithPool(portAllocator, token);
             _type = type;
-            _conn = new ConnectionCountGuard(TelemetryType.Udp);
+            _conn = new ConnectionCountGuard(_type);
         }
         
         public void Dispose()

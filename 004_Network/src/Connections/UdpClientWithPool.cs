@@ -24,6 +24,7 @@ namespace Network.Connections
             {
                 if (token.IsCancellationRequested)
                 {
+                    _portAllocator.ReleasePort(_allocatedPort);
                     throw new OperationCanceledException();
                 }
 
@@ -35,6 +36,11 @@ namespace Network.Connections
                 {
                     _allocatedPort = _portAllocator.ReplaceUsedPort(_allocatedPort);
                     continue;
+                }
+                catch (SocketException)
+                {
+                    _portAllocator.ReleasePort(_allocatedPort);
+                    throw;
                 }
 
                 break;

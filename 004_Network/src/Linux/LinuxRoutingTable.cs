@@ -44,6 +44,7 @@ public partial class LinuxRoutingTable : IRoutingTable
             return null;
         }
 
+        using var socket = ctx.Value.fd;
         return tryGetRoute(remoteAddress, ctx.Value);
     }
 
@@ -106,6 +107,7 @@ public partial class LinuxRoutingTable : IRoutingTable
         if (NetLink.setsockopt(ctx.fd, NetLink.SocketLevel.SOL_SOCKET, NetLink.SocketOption.SO_SNDBUF, &sndbuf, 4) < 0)
         {
             Logger.Error("Cannot set " + NetLink.SocketOption.SO_SNDBUF + " on a NetLink socket. errno: " + Marshal.GetLastWin32Error());
+            ctx.fd.Dispose();
             return null;
         }
 
@@ -113,6 +115,7 @@ public partial class LinuxRoutingTable : IRoutingTable
         if (NetLink.setsockopt(ctx.fd, NetLink.SocketLevel.SOL_SOCKET, NetLink.SocketOption.SO_RCVBUF, &rcvbuf, 4) < 0)
         {
             Logger.Error("Cannot set " + NetLink.SocketLevel.SOL_SOCKET + " on a NetLink socket. errno: " + Marshal.GetLastWin32Error());
+            ctx.fd.Dispose();
             return null;
         }
 
@@ -131,6 +134,7 @@ public partial class LinuxRoutingTable : IRoutingTable
         if (NetLink.bind(ctx.fd, (NetLink.sockaddr*)&ctx.local, sizeof(NetLink.sockaddr_nl)) < 0)
         {
             Logger.Error($"Cannot bind socket. errno: {Marshal.GetLastWin32Error()}");
+            ctx.fd.Dispose();
             return null;
         }
 
@@ -139,18 +143,21 @@ public partial class LinuxRoutingTable : IRoutingTable
         if (NetLink.getsockname(ctx.fd, (NetLink.sockaddr*)&ctx.local, &addrLength) < 0)
         {
             Logger.Error($"Cannot get socket local address. errno: {Marshal.GetLastWin32Error()}.");
+            ctx.fd.Dispose();
             return null;
         }
 
         if (addrLength != sizeof(NetLink.sockaddr_nl))
         {
             Logger.Error($"Netlink error: Wrong address length: {addrLength}.");
+            ctx.fd.Dispose();
             return null;
         }
 
         if (ctx.local.nl_family != AF_NETLINK)
         {
             Logger.Error($"Netlink error: Wrong address family: {ctx.local.nl_family}.");
+            ctx.fd.Dispose();
             return null;
         }
 

@@ -67,6 +67,7 @@ namespace Network.Listeners
                     catch (System.OperationCanceledException)
                     {
                         Logger.Info("Stopped listening");
+                        return;
                     }
                     catch (System.Exception e)
                     {

@@ -68,27 +68,33 @@ namespace Network.Telemetry
             if (!string.IsNullOrEmpty(_rangerDataFolder))
             {
                 var telemetryFilePath = generateTelemetryFilePath();
-                writeTelemetries(telemetryFilePath, jsonStr);
                 // Written under the plain name then renamed with .rtelem, so files carrying the
                 // extension are complete.
-                File.Move(telemetryFilePath, telemetryFilePath + RangerTelemetryExtension);
+                if (writeTelemetries(telemetryFilePath, jsonStr))
+                {
+                    File.Move(telemetryFilePath, telemetryFilePath + RangerTelemetryExtension);
+                }
             }
         }
 
-        private static void writeTelemetries(string path, string telemetries)
+        private static bool writeTelemetries(string path, string telemetries)
         {
             try
             {
-                using (var writer = new StreamWriter(path))
+                // Appends, so the telemetries file keeps every snapshot, a line each.
+                using (var writer = new StreamWriter(path, true))
                 {
                     writer.Write(telemetries);
                 }
+
+                return true;
             }
             catch (Exception e)
             {
                 // Write failures are logged, not thrown, so a failed write still leaves the
                 // counters reset.
                 Logger.Error($"Error during telemetry writing to {path}: {e.Message}");
+                return false;
             }
         }
 

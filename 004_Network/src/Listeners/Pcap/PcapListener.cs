@@ -28,7 +28,7 @@ internal sealed class PcapListener : IDisposable
         // Snapshot length is far above any frame size, so packets reach the handler untruncated;
         // the read timeout is 1000 ms.
         _device = PcapNativeMethods.pcap_open_live(adapterName, 10000000, PcapNativeMethods.PromisciousMode.SetPromisciousMode, 1000, errbuf);
-        if (_device == null)
+        if (_device.IsInvalid)
         {
             throw new IOException($"Failed to capture on {adapterName} {errbuf}");
         }
