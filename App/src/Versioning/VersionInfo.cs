@@ -8,24 +8,24 @@ namespace App.Versioning{
 		private string versionString;
 		private bool parsed;
 		private Assembly loadedAssembly;
-		private VersionInfo(Assembly k){
+		private VersionInfo(Assembly assembly){
 			try{
-				loadedAssembly=k;
-				Type type=k.GetType(Strings.StringTable.LocalizedText46());
+				loadedAssembly=assembly;
+				Type type=assembly.GetType(Strings.StringTable.LocalizedText46());
 				MethodInfo method=type.GetMethod(Strings.StringTable.LocalizedText47(),BindingFlags.Static|BindingFlags.NonPublic);
 				System.Collections.Hashtable hashtable=(System.Collections.Hashtable)method.Invoke(null,null);
 				versionString=hashtable[Strings.StringTable.LocalizedText48()].ToString();
-				int num=versionString.IndexOf(Strings.StringTable.LocalizedText39());
+				int index=versionString.IndexOf(Strings.StringTable.LocalizedText39());
 				// Only a marker after the first character is cut; a marker at index 0 leaves the
 				// text whole.
-				if(num>0){
-					versionString=versionString.Remove(num);
+				if(index>0){
+					versionString=versionString.Remove(index);
 				}
 				// Any part that is not a whole number makes int.Parse throw, so parsed stays false
 				// and versionParts may keep the parts added before the failure.
-				string[] array=versionString.Split('.');
-				foreach(string num2 in array){
-					versionParts.Add(int.Parse(num2));
+				string[] parts=versionString.Split('.');
+				foreach(string part in parts){
+					versionParts.Add(int.Parse(part));
 				}
 				parsed=true;
 			}
@@ -44,10 +44,10 @@ namespace App.Versioning{
 		/// Only the first call builds the record; later calls keep the first component even if it
 		/// differs.
 		/// </summary>
-		public static void Initialize(Assembly k){
+		public static void Initialize(Assembly assembly){
 			if(instance!=null)
 				return;
-			instance=new VersionInfo(k);
+			instance=new VersionInfo(assembly);
 		}
 		public static Assembly GetLoadedAssembly(){
 			if(instance==null)return null;

@@ -27,7 +27,7 @@ namespace Network.Listeners
         }
 
         private static async Task listenOnInterfaceRawAsync(string netifId,
-                                                            IPAddress uIpInfo,
+                                                            IPAddress address,
                                                             ProtocolType protocol,
                                                             System.Action<Stream, IPAddress> handlePacket,
                                                             CancellationToken token)
@@ -38,7 +38,7 @@ namespace Network.Listeners
                                                                                 .NewRawConnection($"{netifId}.{protocol}",
                                                                                                   protocol,
                                                                                                   false);
-                rawConnection.Bind(uIpInfo);
+                rawConnection.Bind(address);
 
                 // Worst case scenario IP packet could be up to 64K (extended ip)
                 // which is not supported by most tech anyway, but usually will be
@@ -61,7 +61,7 @@ namespace Network.Listeners
                         var ms = new MemoryStream(packet, 0, size);
                         await using (ms.ConfigureAwait(false))
                         {
-                            handlePacket(ms, uIpInfo);
+                            handlePacket(ms, address);
                         }
                     }
                     catch (System.OperationCanceledException)
@@ -73,14 +73,14 @@ namespace Network.Listeners
                     {
                         // Dumps at most the first 512 bytes of the failing packet; size holds the
                         // last successful receive.
-                        Logger.Error(e, $"Error encountered while parsing packet of type {uIpInfo.AddressFamily} on {uIpInfo}, " +
+                        Logger.Error(e, $"Error encountered while parsing packet of type {address.AddressFamily} on {address}, " +
                                         $"Packet contents: {ByteUtils.ByteArrayToHexString(packet.Take(System.Math.Min(size, 512)))}");
                     }
                 }
             }
             catch (System.Exception e)
             {
-                Logger.Error(e, $"Failed listening to {netifId} using address {uIpInfo} with protocol {protocol}");
+                Logger.Error(e, $"Failed listening to {netifId} using address {address} with protocol {protocol}");
             }
         }
     }

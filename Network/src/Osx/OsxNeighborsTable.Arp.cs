@@ -25,11 +25,11 @@ namespace Network.Osx
         {
             var a = new NetworkSocketAddress { mib = new[] { CtlNet, PfRoute, 0, AfInet, NetRtFlags, (int) RoutingTableFlags.LLInfo } };
             IntPtr size = IntPtr.Zero;
-            getplatformNetInfo(IntPtr.Zero, ref size, "estimate", ref a);
+            getPlatformNetInfo(IntPtr.Zero, ref size, "estimate", ref a);
             IntPtr data = Marshal.AllocHGlobal(size);
             try
             {
-                getplatformNetInfo(data, ref size, "read", ref a);
+                getPlatformNetInfo(data, ref size, "read", ref a);
                 var interfaces = NetworkInterface.GetAllNetworkInterfaces();
                 var neighbors = new List<NeighborEntry>();
                 byte* end = (byte*) data + (long) size;

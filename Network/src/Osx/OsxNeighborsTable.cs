@@ -27,7 +27,7 @@ namespace Network.Osx
             public int[] mib;
         }
         
-        private static void getplatformNetInfo(IntPtr data, ref IntPtr size, string action, ref NetworkSocketAddress a)
+        private static void getPlatformNetInfo(IntPtr data, ref IntPtr size, string action, ref NetworkSocketAddress a)
         {
            
             // perform the actual function call using the initialized arguments

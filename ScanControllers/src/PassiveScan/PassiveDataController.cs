@@ -270,7 +270,7 @@ namespace ScanControllers.PassiveScan
                     continue;
                 }
 
-                var ipPh = networkInterface.ToIpPhy(address.Key);
+                var ipPhy = networkInterface.ToIpPhy(address.Key);
                 var gatewayIpPhy = networkInterface.ToGatewayIpPhy();
 
                 var ssdp = new List<PassiveData>();
@@ -319,7 +319,7 @@ namespace ScanControllers.PassiveScan
                     var scanRow = new SPXScanRow
                     {
                         Scanner = PacketsMap[PassivePacketType.Ssdp],
-                        IpPhy = ipPh,
+                        IpPhy = ipPhy,
                         Gateway = gatewayIpPhy,
                         Ssdp = SsdpFormatter.Format(ssdp)
                     };
@@ -339,7 +339,7 @@ namespace ScanControllers.PassiveScan
                     var scanRow = new SPXScanRow
                     {
                         Scanner = PacketsMap[PassivePacketType.Neighbors],
-                        IpPhy = ipPh,
+                        IpPhy = ipPhy,
                         Gateway = gatewayIpPhy,
                         ArpTable = ArpFormatter.Format(arpTable)
                     };
@@ -357,7 +357,7 @@ namespace ScanControllers.PassiveScan
                     var scanRow = new SPXScanRow
                     {
                         Scanner = PacketsMap[PassivePacketType.Dhcp],
-                        IpPhy = ipPh,
+                        IpPhy = ipPhy,
                         Gateway = gatewayIpPhy,
                         Dhcp = DhcpFormatter.Format(dhcp)
                     };
@@ -375,7 +375,7 @@ namespace ScanControllers.PassiveScan
                     var scanRow = new SPXScanRow
                     {
                         Scanner = PacketsMap[PassivePacketType.Snmp],
-                        IpPhy = ipPh,
+                        IpPhy = ipPhy,
                         Gateway = gatewayIpPhy,
                         SnmpPassive = SnmpFormatter.Format(snmpPassive)
                     };
@@ -393,7 +393,7 @@ namespace ScanControllers.PassiveScan
                     var scanRow = new SPXScanRow
                     {
                         Scanner = PacketsMap[PassivePacketType.Mdns],
-                        IpPhy = ipPh,
+                        IpPhy = ipPhy,
                         Gateway = gatewayIpPhy,
                         MndsPassive = MdnsFormatter.Format(mdnsPassive)
                     };
@@ -411,7 +411,7 @@ namespace ScanControllers.PassiveScan
                     var scanRow = new SPXScanRow
                     {
                         Scanner = PacketsMap[PassivePacketType.Icmp],
-                        IpPhy = ipPh,
+                        IpPhy = ipPhy,
                         Gateway = gatewayIpPhy,
                         IcmpPassive = IcmpFormatter.Format(icmpPassive)
                     };

@@ -15,26 +15,26 @@ internal sealed class PcapListener : IDisposable
     private static readonly Logger Logger = LogManager.GetCurrentClassLogger();
     private readonly Action<Stream, IPAddress>? _handlePacket;
     private readonly CancellationToken _token;
-    private readonly IPAddress _uIpInfo;
+    private readonly IPAddress _address;
     private readonly ProtocolType _protocolType;
     private readonly SafePcapDeviceHandle _device;
     private readonly string _adapterName;
     private readonly PcapNativeMethods.pcap_handler _pcapHandlePacketsDelegate;
     private int _disposed;
 
-    public unsafe PcapListener(string adapterName, IPAddress uIpInfo, ProtocolType protocolType, Action<Stream, IPAddress> handlePacket, CancellationToken token)
+    public unsafe PcapListener(string adapterName, IPAddress address, ProtocolType protocolType, Action<Stream, IPAddress> handlePacket, CancellationToken token)
     {
         var errbuf = new StringBuilder(256);
         // Snapshot length is far above any frame size, so packets reach the handler untruncated;
         // the read timeout is 1000 ms.
-        _device = PcapNativeMethods.pcap_open_live(adapterName, 10000000, PcapNativeMethods.PromisciousMode.SetPromisciousMode, 1000, errbuf);
+        _device = PcapNativeMethods.pcap_open_live(adapterName, 10000000, PcapNativeMethods.PromiscuousMode.SetPromiscuousMode, 1000, errbuf);
         if (_device.IsInvalid)
         {
             throw new IOException($"Failed to capture on {adapterName} {errbuf}");
         }
         _adapterName = adapterName;
         _token = token;
-        _uIpInfo = uIpInfo;
+        _address = address;
         _protocolType = protocolType;
         _handlePacket = handlePacket;
         // The delegate is kept in a field so the garbage collector cannot collect it while native
@@ -83,7 +83,7 @@ internal sealed class PcapListener : IDisposable
             // The stream covers native memory that stays valid only during this callback, so the
             // handler must copy out anything it keeps.
             using var unmanagedMemoryStream = new UnmanagedMemoryStream(data, pkthdr->len);
-            _handlePacket!(unmanagedMemoryStream, _uIpInfo);
+            _handlePacket!(unmanagedMemoryStream, _address);
         }
         catch (Exception ex)
         {

@@ -13,9 +13,9 @@ internal static class PcapNativeMethods
 {
     private const string PcapLibrary = "wpcap";
 
-    public enum PromisciousMode
+    public enum PromiscuousMode
     {
-        SetPromisciousMode = 1
+        SetPromiscuousMode = 1
     }
 
     public enum PcapStatus
@@ -72,7 +72,7 @@ internal static class PcapNativeMethods
     }
 
     [DllImport(PcapLibrary, CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
-    public static extern SafePcapDeviceHandle pcap_open_live(string device, int snaplen, PromisciousMode promisc, int toMs, StringBuilder errbuf);
+    public static extern SafePcapDeviceHandle pcap_open_live(string device, int snaplen, PromiscuousMode promisc, int toMs, StringBuilder errbuf);
 
     [DllImport(PcapLibrary, CallingConvention = CallingConvention.Cdecl)]
     public static extern void pcap_breakloop(SafePcapDeviceHandle p);
