@@ -31,11 +31,11 @@ namespace GarvoTo
         public void Dispose()
         { 
             DateTime end = DateTime.Now;
-            System.Console.WriteLine(String.Format("Ended at: {0}", end));
+            Console.WriteLine(String.Format("Ended at: {0}", end));
             // Local DateTime.Now subtraction, so a clock or daylight-saving change during the run
             // skews the duration.
             TimeSpan duration = end - start;
-            System.Console.WriteLine(String.Format("Duration = {0}",duration));
+            Console.WriteLine(String.Format("Duration = {0}",duration));
         }
     }
 }

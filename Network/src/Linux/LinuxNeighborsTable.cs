@@ -23,7 +23,6 @@ internal class LinuxNeighborsTable : INeighborsTable
         // Interfaces are read once and used to map each row's device name to its local address.
         var interfaces = NetworkInterface.GetAllNetworkInterfaces();
         return enumerateNeighborsTable()
-            .Cast<string[]>()
             .Select(
                 row => new
                 {

@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using System.Threading;
@@ -123,10 +122,8 @@ public partial class LinuxRoutingTable : IRoutingTable
         // Extended acknowledgements are optional, so a failure here is ignored.
         NetLink.setsockopt(ctx.fd, NetLink.SocketLevel.SOL_SOCKET, NetLink.NetLinkOptions.NETLINK_EXT_ACK, &one, 4);
 
-        ctx.local.nl_groups = 0;
         // Each context binds with its own port id taken from a process-wide counter.
         ctx.local.nl_pid = Interlocked.Increment(ref _netLinkIdentifier);
-        ctx.local.nl_family = 0;
         ctx.local.nl_pad = 0;
         ctx.local.nl_family = AF_NETLINK;
         ctx.local.nl_groups = (uint)subscriptions;
@@ -161,8 +158,6 @@ public partial class LinuxRoutingTable : IRoutingTable
             return null;
         }
 
-
-        one = 1;
         // Strict checking is optional and its result is ignored.
         NetLink.setsockopt(ctx.fd, NetLink.NetLinkLevel.SOL_NETLINK, NetLink.NetLinkOptions.NETLINK_GET_STRICT_CHK, &one, 4);
 

@@ -1,10 +1,8 @@
 using System;
-using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Win32.SafeHandles;
 using NLog;
-using RangerUtils;
 using static Network.Linux.NetLink;
 
 // ReSharper disable InconsistentNaming

@@ -1,12 +1,10 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection.Metadata.Ecma335;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Network.Connections;
-using NLog;
 
 namespace Network.Listeners;
 
@@ -41,7 +39,7 @@ public class RawConnection : IRawConnection
 
     public Task ConnectAsync(IPEndPoint remoteEndPoint)
     {
-        return _socket.ConnectAsync(remoteEndPoint!);
+        return _socket.ConnectAsync(remoteEndPoint);
     }
 
     public Task<int> SendToAsync(byte[] buffer, IPEndPoint remoteEndPoint)

@@ -32,7 +32,7 @@ namespace Network.Osx
                 getPlatformNetInfo(data, ref size, "read", ref a);
                 var interfaces = NetworkInterface.GetAllNetworkInterfaces();
                 var neighbors = new List<NeighborEntry>();
-                byte* end = (byte*) data + (long) size;
+                byte* end = (byte*) data + size;
                 for (byte* next = (byte*) data; next < end; next += ((rt_msghdr*) next)->rtm_msglen)
                 {
                     var sin = (NativeSocket.sockaddr_in*) (next + sizeof(rt_msghdr));

@@ -34,7 +34,7 @@ namespace Network.Osx
             if (Sysctl.sysctl(a.mib, (uint)a.mib.Length, data, ref size, IntPtr.Zero, IntPtr.Zero) < 0)
             {
                 // Any negative sysctl result throws; action names the step in the message.
-                throw new System.ComponentModel.Win32Exception($"{"sysctl"}: unable to {action} routing table size");
+                throw new System.ComponentModel.Win32Exception($"sysctl: unable to {action} routing table size");
             }
         }
         

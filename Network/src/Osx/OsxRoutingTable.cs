@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Security;
 using NLog;
 using Microsoft.Win32.SafeHandles;

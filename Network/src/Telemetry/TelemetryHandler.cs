@@ -47,7 +47,7 @@ namespace Network.Telemetry
             }
         }
 
-        private static readonly NLog.Logger Logger = NLog.LogManager.GetCurrentClassLogger();
+        private static readonly Logger Logger = LogManager.GetCurrentClassLogger();
 
         public void Dispose()
         {

@@ -63,14 +63,14 @@ namespace Network.Windows
         /// This function pull all interfaceLuid with their IP addresses
         /// </summary>
         /// <returns>The mapped dictionary</returns>
-        private static Dictionary<Vanara.PInvoke.IpHlpApi.NET_LUID, IReadOnlyList<IPAddress>> getInterfacesAddresses(
+        private static Dictionary<IpHlpApi.NET_LUID, IReadOnlyList<IPAddress>> getInterfacesAddresses(
             IEnumerable<NetworkInterface> adapters
         )
         {
             // Adapters whose Id is not a GUID or cannot be converted to a LUID are logged and
             // skipped, so the result may hold fewer entries than adapters.
-            Dictionary<Vanara.PInvoke.IpHlpApi.NET_LUID, IReadOnlyList<IPAddress>> ret =
-                new Dictionary<Vanara.PInvoke.IpHlpApi.NET_LUID, IReadOnlyList<IPAddress>>();
+            Dictionary<IpHlpApi.NET_LUID, IReadOnlyList<IPAddress>> ret =
+                new Dictionary<IpHlpApi.NET_LUID, IReadOnlyList<IPAddress>>();
             foreach (NetworkInterface adapter in adapters)
             {
                 // Network adapter GUID needs to be converted into Luid
@@ -80,12 +80,11 @@ namespace Network.Windows
                     continue;
                 }
 
-                Vanara.PInvoke.IpHlpApi.NET_LUID luid = default;
-                Vanara.PInvoke.Win32Error err = Vanara.PInvoke.IpHlpApi.ConvertInterfaceGuidToLuid(
+                Win32Error err = IpHlpApi.ConvertInterfaceGuidToLuid(
                     interfaceGuid,
-                    out luid
+                    out IpHlpApi.NET_LUID luid
                 );
-                if (err != Vanara.PInvoke.Win32Error.NO_ERROR)
+                if (err != Win32Error.NO_ERROR)
                 {
                     Logger.Warn($"Failed to convert adapter {adapter.Name} with {adapter.Id} to Luid the GUID {interfaceGuid} and the errorCode is {err}");
                     continue;
@@ -107,13 +106,13 @@ namespace Network.Windows
             {
                 return null;
             }
-            Vanara.PInvoke.Ws2_32.IN_ADDR ip = new Vanara.PInvoke.Ws2_32.IN_ADDR((uint) address.Address);
+            Ws2_32.IN_ADDR ip = new Ws2_32.IN_ADDR((uint) address.Address);
             // Buffer sized to 8 bytes; SendARP updates length to the bytes actually written, and
             // only that many are kept below.
             var macAddr = new byte[8];
             uint length = (uint) macAddr.Length;
             // Any nonzero return means the lookup failed, for example no reply from the host.
-            if (Vanara.PInvoke.IpHlpApi.SendARP(ip, default, macAddr, ref length) != 0)
+            if (IpHlpApi.SendARP(ip, default, macAddr, ref length) != 0)
             {
                 return null;
             }

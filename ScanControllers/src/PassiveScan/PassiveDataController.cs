@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using CodeJam;
-using CodeJam.Collections;
 using NLog;
 using Protocols;
 using Protocols.Arp;
@@ -106,7 +105,7 @@ namespace ScanControllers.PassiveScan
                 {
                    // The OR-fold merges all matched flags; for ProtoSnp this yields Nlcr |
                    // Neighbors.
-                   packetTypes |= types.Aggregate((result, item) => result |= item);
+                   packetTypes |= types.Aggregate((result, item) => result | item);
                 }
                 else
                 {

@@ -1,5 +1,3 @@
-using NLog;
-
 namespace Network.Listeners.Pcap;
 
 internal static class PcapStatusExtensions
