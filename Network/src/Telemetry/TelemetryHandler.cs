@@ -142,7 +142,7 @@ namespace Network.Telemetry
                 }
             }
 
-            // We've reached the max file coutn, slide back to the beginning
+            // We've reached the max file count, slide back to the beginning
             if (_telemetryFileCount == MaxTelemetryFilesCount)
             {
                 _telemetryFileCount = 0;

@@ -30,7 +30,7 @@ namespace Network.Windows
         /// </remarks>
         public IPAddress TryGetNetworkInterfaceAddress(IPAddress remoteAddress)
         {
-            // Let the system chose any port, because the port is not relvant in this scenario
+            // Let the system choose any port, because the port is not relevant in this scenario
             IPEndPoint remoteEndpoint = new IPEndPoint(remoteAddress, 0);
             return tryQueryRoutingInterface(_socket, remoteEndpoint)?.Address;
         }
